@@ -4,25 +4,6 @@ namespace EVDAZO.Context
 {
 	
 	/// <summary>
-	/// 'account'.
-	/// </summary>
-	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("account")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
-	public partial class Account : global::Microsoft.Xrm.Sdk.Entity
-	{
-		/// <summary>
-		/// Default Constructor.
-		/// </summary>
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public Account() : 
-				base(EntityLogicalName)
-		{
-		}
-		
-		public const string EntityLogicalName = "account";
-	}
-	
-	/// <summary>
 	/// 'accountleads'.
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("accountleads")]
@@ -5818,25 +5799,6 @@ namespace EVDAZO.Context
 	}
 	
 	/// <summary>
-	/// 'ppms_batchdetail'.
-	/// </summary>
-	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ppms_batchdetail")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
-	public partial class ppms_batchdetail : global::Microsoft.Xrm.Sdk.Entity
-	{
-		/// <summary>
-		/// Default Constructor.
-		/// </summary>
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public ppms_batchdetail() : 
-				base(EntityLogicalName)
-		{
-		}
-		
-		public const string EntityLogicalName = "ppms_batchdetail";
-	}
-	
-	/// <summary>
 	/// 'ppms_batchdetailresult'.
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ppms_batchdetailresult")]
@@ -5891,25 +5853,6 @@ namespace EVDAZO.Context
 		}
 		
 		public const string EntityLogicalName = "ppms_bpf_075254dfb570474e87629be40837ac4c";
-	}
-	
-	/// <summary>
-	/// 'ppms_caresite'.
-	/// </summary>
-	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ppms_caresite")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
-	public partial class ppms_caresite : global::Microsoft.Xrm.Sdk.Entity
-	{
-		/// <summary>
-		/// Default Constructor.
-		/// </summary>
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public ppms_caresite() : 
-				base(EntityLogicalName)
-		{
-		}
-		
-		public const string EntityLogicalName = "ppms_caresite";
 	}
 	
 	/// <summary>
@@ -6005,25 +5948,6 @@ namespace EVDAZO.Context
 		}
 		
 		public const string EntityLogicalName = "ppms_geographicfactororindex";
-	}
-	
-	/// <summary>
-	/// 'ppms_historylog'.
-	/// </summary>
-	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ppms_historylog")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
-	public partial class ppms_historylog : global::Microsoft.Xrm.Sdk.Entity
-	{
-		/// <summary>
-		/// Default Constructor.
-		/// </summary>
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public ppms_historylog() : 
-				base(EntityLogicalName)
-		{
-		}
-		
-		public const string EntityLogicalName = "ppms_historylog";
 	}
 	
 	/// <summary>
@@ -6195,25 +6119,6 @@ namespace EVDAZO.Context
 		}
 		
 		public const string EntityLogicalName = "ppms_pocnpi";
-	}
-	
-	/// <summary>
-	/// 'ppms_provideragreement'.
-	/// </summary>
-	[global::System.Runtime.Serialization.DataContractAttribute(), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ppms_provideragreement")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
-	public partial class ppms_provideragreement : global::Microsoft.Xrm.Sdk.Entity
-	{
-		/// <summary>
-		/// Default Constructor.
-		/// </summary>
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public ppms_provideragreement() : 
-				base(EntityLogicalName)
-		{
-		}
-		
-		public const string EntityLogicalName = "ppms_provideragreement";
 	}
 	
 	/// <summary>

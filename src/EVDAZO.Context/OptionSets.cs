@@ -3,6 +3,30 @@ namespace EVDAZO.Context
 	
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
+	public enum Account_StatusCode
+	{
+		
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		Active = 1,
+		
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		Inactive = 2,
+	}
+	
+	[global::System.Runtime.Serialization.DataContractAttribute()]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
+	public enum AccountState
+	{
+		
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		Active = 0,
+		
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		Inactive = 1,
+	}
+	
+	[global::System.Runtime.Serialization.DataContractAttribute()]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "9.0.0.9154")]
 	public enum BookableResourceBooking_BookingType
 	{
 	}

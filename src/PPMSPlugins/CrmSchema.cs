@@ -679,6 +679,9 @@ namespace EVDAZO.Context
 		AddressValidationFailure = 767940000,
 
 		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		Pending = 767940001,
+
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
 		Inactive = 2,
 	}
 	#endregion
@@ -875,6 +878,9 @@ namespace EVDAZO.Context
 
 		[global::System.Runtime.Serialization.EnumMemberAttribute()]
 		ProviderContact = 767940005,
+
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		SAM = 767940006,
 	}
 
 	/// <summary>

@@ -36,6 +36,11 @@ namespace EVDAZO.Context
         public const string PrimaryNameAttribute = "ppms_name";
 
         public const int EntityTypeCode = 10014;
+
+        public static class Fields
+        {
+            public const string StatusCode = "statuscode";
+        }
         #region Event
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

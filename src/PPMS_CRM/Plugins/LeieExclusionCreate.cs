@@ -161,7 +161,7 @@ namespace EVDAZO.CRM.Plugins
             QueryExpression leieQuery = new QueryExpression("ppms_provideridentifier");
             leieQuery.ColumnSet.AddColumns(new string[] { "ppms_provideridentifierid", 
                                                         "ppms_provideridentifier", 
-                                                        "ppms_providerid"
+                                                        "ppms_provider"
             });
             leieQuery.Criteria.AddFilter(leieFilter);
 

@@ -26,6 +26,12 @@ namespace EVDAZO.Context
 
 		public const int EntityTypeCode = 10092;
 
+		public static class Fields
+		{
+			public const string ppms_ProviderIdentifier = "ppms_provideridentifier";
+			public const string ppms_IdentifierType = "ppms_identifiertype";
+		}
+
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 		public event System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
