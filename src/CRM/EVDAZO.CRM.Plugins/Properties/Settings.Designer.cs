@@ -32,5 +32,15 @@ namespace EVDAZO.CRM.Plugins.Properties {
                 return ((string)(this["VA_PPMS_CRM_Plugins_SamExclusionSearch_ExclusionSearchServiceBeanService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://fabric.integration.example/provideridentifier/v1/npi")]
+        public string VA_PPMS_CRM_Plugins_Fabric_ProviderIdentifierService {
+            get {
+                return ((string)(this["VA_PPMS_CRM_Plugins_Fabric_ProviderIdentifierService"]));
+            }
+        }
     }
 }
