@@ -219,7 +219,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                     string postJsonData = Serializee(rootObjectRequest);
 
                     tracingService.Trace("Making Call to Address Validation Servivce");
-                    var resulty = client.UploadString(new Uri("https://int.addressvalidation.example/address-validation/address/v1/validate"), postJsonData);
+                    var resulty = client.UploadString(new Uri(Settings.Default.AddressValidationServiceUrl + "/address-validation/address/v1/validate"), postJsonData);
                     addr = Deserialize<RootObjectResponse>(resulty);
 
                     if (addr != null && addr.addressMetaData.deliveryPointValidation == "CONFIRMED")
@@ -252,7 +252,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                 AddressData addr = new AddressData();
                 using (var client = new WebClient())
                 {
-                    string url = "https://dev.integration.example/ase/v1.0/ValidateAddress?streetAddress=";
+                    string url = Settings.Default.DwsValidateAddressUrl + "?streetAddress=";
                     url += '\u0027' + streetAddress + '\u0027';
                     url += "&city=";
                     url += city;
@@ -304,7 +304,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                 AddressData addr = new AddressData();
                 using (var httpClient = new HttpClient())
                 {
-                    string url = "https://dev.integration.example/ase/v1.0/ValidateAddress?streetAddress=";
+                    string url = Settings.Default.DwsValidateAddressUrl + "?streetAddress=";
                     url += "'100 Main St #100'";
                     url += "&city=";
                     url += "Anytown";
@@ -350,7 +350,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                 using (var httpClient = GetHttpClient(tracingService))
                 {
                     tracingService.Trace("Setting Client Base Address");
-                    httpClient.BaseAddress = new Uri("https://int.addressvalidation.example");
+                    httpClient.BaseAddress = new Uri(Settings.Default.AddressValidationServiceUrl);
 
                     var rootObjectRequest = new RootObjectRequest
                     {
@@ -461,7 +461,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                 tracingService.Trace("Retrieve Cert from Key Vault");
                 var tokenResponse = GetToken("<client-id>", "<client-secret>", "<tenant-id>", tracingService);
                 if (tokenResponse != null) { tracingService.Trace("Token received"); }
-                var certificateInfo = GetCertificateFromKeyVault(tokenResponse.access_token, "https://appkeyvault.example/certificates/client-certificate/00000000000000000000000000000000", tracingService);
+                var certificateInfo = GetCertificateFromKeyVault(tokenResponse.access_token, Settings.Default.KeyVaultCertificateUrl, tracingService);
                 if (certificateInfo != null) { tracingService.Trace("Cert received"); }
                 byte[] privateKey = GetPrivateKeyKeyVault(tokenResponse.access_token, certificateInfo.sid, tracingService);
                 if(privateKey != null) { tracingService.Trace("Private Key received"); }
@@ -496,7 +496,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                         new KeyValuePair<string, string>("grant_type", "client_credentials"),
                     });
 
-                    var tokenResponse = httpClient.PostAsync($"https://login.windows.net/{tenantId}/oauth2/token", keyVaultUriencoded).GetAwaiter().GetResult();
+                    var tokenResponse = httpClient.PostAsync($"{Settings.Default.TokenServiceUrl}/{tenantId}/oauth2/token", keyVaultUriencoded).GetAwaiter().GetResult();
                     var tokenInfo = tokenResponse.Content.ReadAsStringAsync();
                     TokenResponse tResponse = Deserialize<TokenResponse>(tokenInfo.Result);
                     return tResponse;

@@ -16,6 +16,46 @@ namespace EVDAZO.CRM.Plugins.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://int.addressvalidation.example")]
+        public string AddressValidationServiceUrl {
+            get {
+                return ((string)(this["AddressValidationServiceUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://dev.integration.example/ase/v1.0/ValidateAddress")]
+        public string DwsValidateAddressUrl {
+            get {
+                return ((string)(this["DwsValidateAddressUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://login.windows.net")]
+        public string TokenServiceUrl {
+            get {
+                return ((string)(this["TokenServiceUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://appkeyvault.example/certificates/client-certificate/00000000000000000000000000000000")]
+        public string KeyVaultCertificateUrl {
+            get {
+                return ((string)(this["KeyVaultCertificateUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://gw.sam.gov/SAMWS/1.0/ExclusionSearch")]
         public string VA_PPMS_CRM_Plugins_SamGov_ExclusionSearchServiceBeanService {
             get {
