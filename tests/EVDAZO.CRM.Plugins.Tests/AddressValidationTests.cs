@@ -1,0 +1,50 @@
+using System;
+using System.Configuration;
+using System.IO;
+using EVDAZO.CRM.Plugins.Helper;
+using Microsoft.Xrm.Sdk;
+using Xunit;
+
+namespace EVDAZO.CRM.Plugins.Tests
+{
+    // Job 14: the helper's calls, answered by the address stand-ins that App.config points the settings at.
+    public class AddressValidationTests
+    {
+        sealed class NoTrace : ITracingService
+        {
+            public void Trace(string format, params object[] args) { }
+        }
+
+        // Mono's settings provider reads the entry assembly's .config (the test host's), not the test assembly's,
+        // so the settings of this App.config are put into the plug-in assembly's Settings.Default here.
+        static void UseAppConfigSettings()
+        {
+            var settings = (ApplicationSettingsBase)typeof(AddressValidationHelper).Assembly
+                .GetType("EVDAZO.CRM.Plugins.Properties.Settings").GetProperty("Default").GetValue(null);
+            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/EVDAZO.CRM.Plugins.Properties.Settings");
+            foreach (SettingElement setting in section.Settings)
+                settings[setting.Name] = setting.Value.ValueXml.InnerText;
+        }
+
+        [Fact]
+        public void KnownAddressComesBackWithItsCoordinatesAndAnUnknownOneIsNotConfirmed()
+        {
+            UseAppConfigSettings();
+            var trace = new NoTrace();
+            using (new Stubs.AddressServices(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AddressServices")))
+            {
+                var known = AddressValidationHelper.Validate("1600 Pennsylvania Avenue NW", "Washington", "DC", "20500", trace);
+                Assert.Equal("CONFIRMED", known.addressMetaData.deliveryPointValidation);
+                Assert.Equal(new[] { 38.8977, -77.0365 }, new[] { known.geocode.latitude, known.geocode.longitude });
+
+                var dws = AddressValidationHelper.ValidateWcDWS("810 Vermont Ave. NW", "Washington", "DC", "20420", trace);
+                Assert.Equal("810 VERMONT AVE NW", dws.AddressLine1);
+                Assert.Equal(new[] { 38.9007, -77.034 }, new[] { dws.Latitude, dws.Longitude });
+
+                var unknown = AddressValidationHelper.Validate("42 Nowhere Rd", "Springfield", "ZZ", "99999", trace);
+                Assert.Equal("NOT_CONFIRMED", unknown.addressMetaData.deliveryPointValidation);
+                Assert.Null(unknown.geocode);
+            }
+        }
+    }
+}
