@@ -16,7 +16,7 @@ namespace EVDAZO.CRM.Plugins.Helper
         public static string GetNpiStatus(string npi, string npiType, Microsoft.Xrm.Sdk.ITracingService tracingService)
         {
             string url = string.Format("{0}?npi={1}&npiType={2}",
-                Settings.Default.VA_PPMS_CRM_Plugins_Fabric_ProviderIdentifierService,
+                Settings.Default.FabricProviderIdentifierServiceUrl,
                 Uri.EscapeDataString(npi),
                 Uri.EscapeDataString(npiType));
 

@@ -77,9 +77,9 @@ namespace EVDAZO.CRM.Plugins.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://fabric.integration.example/provideridentifier/v1/npi")]
-        public string VA_PPMS_CRM_Plugins_Fabric_ProviderIdentifierService {
+        public string FabricProviderIdentifierServiceUrl {
             get {
-                return ((string)(this["VA_PPMS_CRM_Plugins_Fabric_ProviderIdentifierService"]));
+                return ((string)(this["FabricProviderIdentifierServiceUrl"]));
             }
         }
     }
