@@ -73,6 +73,21 @@ namespace EVDAZO.Context
 			}
 		}
 
+		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("accountid")]
+		public override global::System.Guid Id
+		{
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return base.Id;
+			}
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			set
+			{
+				this.AccountId = value;
+			}
+		}
+
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("name")]
 		public string Name
 		{

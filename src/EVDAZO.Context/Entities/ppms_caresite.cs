@@ -40,6 +40,46 @@ namespace EVDAZO.Context
 
 		public event global::System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
 
+		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppms_caresiteid")]
+		public global::System.Nullable<System.Guid> ppms_caresiteId
+		{
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return this.GetAttributeValue<global::System.Nullable<System.Guid>>("ppms_caresiteid");
+			}
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			set
+			{
+				this.OnPropertyChanging("ppms_caresiteId");
+				this.SetAttributeValue("ppms_caresiteid", value);
+				if (value.HasValue)
+				{
+					base.Id = value.Value;
+				}
+				else
+				{
+					base.Id = global::System.Guid.Empty;
+				}
+				this.OnPropertyChanged("ppms_caresiteId");
+			}
+		}
+
+		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppms_caresiteid")]
+		public override global::System.Guid Id
+		{
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return base.Id;
+			}
+			[global::System.Diagnostics.DebuggerNonUserCode()]
+			set
+			{
+				this.ppms_caresiteId = value;
+			}
+		}
+
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppms_address_city")]
 		public string ppms_address_city
 		{
