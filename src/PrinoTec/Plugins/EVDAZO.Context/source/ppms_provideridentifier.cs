@@ -29,7 +29,7 @@ namespace EVDAZO.Context
 		public static class Fields
 		{
 			public const string ppms_ProviderIdentifier = "ppms_provideridentifier";
-			public const string ppms_IdentifierType = "ppms_identifiertype";
+			public const string ppms_IdentifierType = "ppms_provideridentifiertype";
 		}
 
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
