@@ -22,6 +22,8 @@ namespace CrmHost
         public readonly List<string> Errors = new List<string>();
         private readonly StringWriter output = new StringWriter();
         private readonly List<XElement> operations = new List<XElement>();
+        // Data of the outside stand-ins that Run starts: SAM exclusions { tin, name, type }, active NPIs { npi, type, name }.
+        private readonly List<string[]> samExclusions = new List<string[]>(), activeNpis = new List<string[]>();
 
         public static Scenario Parse(string xml) => new Scenario(XDocument.Parse(xml).Root);
 
@@ -46,6 +48,12 @@ namespace CrmHost
                     case "update":
                         operations.Add(e);
                         break;
+                    case "samexclusion":
+                        samExclusions.Add(new[] { (string)e.Attribute("tin"), (string)e.Attribute("name"), (string)e.Attribute("type") });
+                        break;
+                    case "activenpi":
+                        activeNpis.Add(new[] { (string)e.Attribute("npi"), (string)e.Attribute("type"), (string)e.Attribute("name") });
+                        break;
                     default:
                         throw new InvalidDataException("Unknown scenario element <" + e.Name + ">.");
                 }
@@ -55,15 +63,18 @@ namespace CrmHost
         // What was printed: each operation, each plug-in's trace, error messages, then (after Run) the records.
         public string Output => output.ToString();
 
-        // Runs the operations in order, then prints every record.
+        // Runs the operations in order (with the SAM and FABRIC stand-ins up when the scenario gives their data),
+        // then prints every record.
         public Scenario Run()
         {
-            foreach (XElement op in operations)
-            {
-                string error = Pipeline.Execute(op.Name.LocalName == "create" ? "Create" : "Update", ToEntity(op));
-                if (error != null)
-                    Errors.Add(error);
-            }
+            using (samExclusions.Count > 0 ? new Stubs.SamExclusionSearch(samExclusions) : null)
+            using (activeNpis.Count > 0 ? new Stubs.FabricNpiStatus(activeNpis) : null)
+                foreach (XElement op in operations)
+                {
+                    string error = Pipeline.Execute(op.Name.LocalName == "create" ? "Create" : "Update", ToEntity(op));
+                    if (error != null)
+                        Errors.Add(error);
+                }
             output.WriteLine("== records");
             foreach (Entity record in Service.Records.OrderBy(r => r.LogicalName, StringComparer.Ordinal))
             {

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using EVDAZO.CRM.Plugins.Helper;
 using Microsoft.Xrm.Sdk;
@@ -15,21 +14,10 @@ namespace EVDAZO.CRM.Plugins.Tests
             public void Trace(string format, params object[] args) { }
         }
 
-        // Mono's settings provider reads the entry assembly's .config (the test host's), not the test assembly's,
-        // so the settings of this App.config are put into the plug-in assembly's Settings.Default here.
-        static void UseAppConfigSettings()
-        {
-            var settings = (ApplicationSettingsBase)typeof(AddressValidationHelper).Assembly
-                .GetType("EVDAZO.CRM.Plugins.Properties.Settings").GetProperty("Default").GetValue(null);
-            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/EVDAZO.CRM.Plugins.Properties.Settings");
-            foreach (SettingElement setting in section.Settings)
-                settings[setting.Name] = setting.Value.ValueXml.InnerText;
-        }
-
         [Fact]
         public void KnownAddressComesBackWithItsCoordinatesAndAnUnknownOneIsNotConfirmed()
         {
-            UseAppConfigSettings();
+            TestSettings.UseAppConfigSettings();
             var trace = new NoTrace();
             using (new Stubs.AddressServices(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AddressServices")))
             {
