@@ -14,8 +14,6 @@ using System.Linq;
 using System.Net;
 using System.Runtime.Serialization.Json;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
-using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -30,7 +28,7 @@ namespace Stubs
             { "STREET", "ST" }, { "AVENUE", "AVE" }, { "ROAD", "RD" }, { "DRIVE", "DR" }, { "BOULEVARD", "BLVD" },
             { "LANE", "LN" }, { "NORTH", "N" }, { "SOUTH", "S" }, { "EAST", "E" }, { "WEST", "W" }
         };
-        readonly HttpListener listener = new HttpListener();
+        readonly HttpListener listener;
         readonly List<string[]> known;
         readonly byte[] pfx;
         readonly X509Certificate2 cert;
@@ -43,18 +41,7 @@ namespace Stubs
                 .Select(l => l.Split('|').Select(f => f.Trim()).ToArray()).ToList();
             pfx = File.ReadAllBytes(Path.Combine(folder, CertName + ".pfx"));
             cert = new X509Certificate2(pfx);
-            foreach (int port in new[] { ValidationPort, DwsPort, TokenPort, KeyVaultPort })
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(() =>
-            {
-                while (true)
-                {
-                    HttpListenerContext ctx;
-                    try { ctx = listener.GetContext(); } catch (Exception) { return; }
-                    ThreadPool.QueueUserWorkItem(_ => Handle(ctx));
-                }
-            }) { IsBackground = true }.Start();
+            listener = Listener.Start(Handle, ValidationPort, DwsPort, TokenPort, KeyVaultPort);
         }
 
         public void Dispose() => listener.Close();
@@ -65,12 +52,7 @@ namespace Stubs
             object answer;
             try { answer = Answer(ctx.Request, ref status); }
             catch (Exception e) { status = 500; answer = O("error", e.Message); }
-            byte[] body = Encoding.UTF8.GetBytes(Write(answer));
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "application/json; charset=utf-8";
-            ctx.Response.ContentLength64 = body.Length;
-            ctx.Response.OutputStream.Write(body, 0, body.Length);
-            ctx.Response.Close();
+            Listener.Reply(ctx, status, "application/json; charset=utf-8", Write(answer));
         }
 
         object Answer(HttpListenerRequest req, ref int status)

@@ -6,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Stubs
@@ -16,24 +14,14 @@ namespace Stubs
     {
         public const int Port = 5311;
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/", Sam = "http://www.sam.gov";
-        readonly HttpListener listener = new HttpListener();
+        readonly HttpListener listener;
         readonly List<string[]> exclusions;
 
         // exclusions: { tin, name, exclusion type }
         public SamExclusionSearch(IEnumerable<string[]> exclusions)
         {
             this.exclusions = exclusions.ToList();
-            listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
-            listener.Start();
-            new Thread(() =>
-            {
-                while (true)
-                {
-                    HttpListenerContext ctx;
-                    try { ctx = listener.GetContext(); } catch (Exception) { return; }
-                    ThreadPool.QueueUserWorkItem(_ => Handle(ctx));
-                }
-            }) { IsBackground = true }.Start();
+            listener = Listener.Start(Handle, Port);
         }
 
         public void Dispose() => listener.Close();
@@ -41,6 +29,7 @@ namespace Stubs
         void Handle(HttpListenerContext ctx)
         {
             XElement answer;
+            int status = 200;
             try
             {
                 XElement criteria = XDocument.Load(ctx.Request.InputStream).Root.Element(Soap + "Body")
@@ -50,19 +39,14 @@ namespace Stubs
                     new XElement("return",
                         new XElement("transactionInformation", new XElement("successful", "true")),
                         exclusions.Where(x => x[0] == tin).Select(x => new XElement("excludedEntity", new XElement("exclusionType", x[2])))));
-                ctx.Response.StatusCode = 200;
             }
             catch (Exception e)
             {
                 answer = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", "Bad doSsnSearch request: " + e.Message));
-                ctx.Response.StatusCode = 500;
+                status = 500;
             }
             var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", answer));
-            byte[] body = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.ContentLength64 = body.Length;
-            ctx.Response.OutputStream.Write(body, 0, body.Length);
-            ctx.Response.Close();
+            Listener.Reply(ctx, status, "text/xml; charset=utf-8", envelope.ToString(SaveOptions.DisableFormatting));
         }
     }
 }
