@@ -27,7 +27,7 @@ class Program
             Run("Validate", () => Show(AddressValidationHelper.Validate(args[0], args[1], args[2], args[3], trace)));
             Run("ValidateWC", () => Show(AddressValidationHelper.ValidateWC(args[0], args[1], args[2], args[3], trace)));
             Run("ValidateWcDWS", () => Show(AddressValidationHelper.ValidateWcDWS(args[0], args[1], args[2], args[3], trace)));
-            Run("ValidateHttp (its fixed query)", () => Show(AddressValidationHelper.ValidateHttp(args[0], args[1], args[2], args[3], trace)));
+            Run("ValidateHttp", () => Show(AddressValidationHelper.ValidateHttp(args[0], args[1], args[2], args[3], trace)));
         }
     }
 

@@ -28,6 +28,7 @@ namespace EVDAZO.CRM.Plugins.Tests
                 var dws = AddressValidationHelper.ValidateWcDWS("810 Vermont Ave. NW", "Washington", "DC", "20420", trace);
                 Assert.Equal("810 VERMONT AVE NW", dws.AddressLine1);
                 Assert.Equal(new[] { 38.9007, -77.034 }, new[] { dws.Latitude, dws.Longitude });
+                Assert.Equal("810 VERMONT AVE NW", AddressValidationHelper.ValidateHttp("810 Vermont Ave. NW", "Washington", "DC", "20420", trace).AddressLine1);
 
                 var unknown = AddressValidationHelper.Validate("42 Nowhere Rd", "Springfield", "ZZ", "99999", trace);
                 Assert.Equal("NOT_CONFIRMED", unknown.addressMetaData.deliveryPointValidation);

@@ -199,6 +199,7 @@ namespace EVDAZO.CRM.Plugins.Helper
 
     public static class AddressValidationHelper
     {
+        [ThreadStatic]
         public static Microsoft.Xrm.Sdk.ITracingService tracingService;
         public static RootObjectResponse ValidateWC(string streetAddress, string city, string state, string zip, Microsoft.Xrm.Sdk.ITracingService _tracingService)
         {
@@ -305,13 +306,13 @@ namespace EVDAZO.CRM.Plugins.Helper
                 using (var httpClient = new HttpClient())
                 {
                     string url = Settings.Default.DwsValidateAddressUrl + "?streetAddress=";
-                    url += "'100 Main St #100'";
+                    url += '\u0027' + streetAddress + '\u0027';
                     url += "&city=";
-                    url += "Anytown";
+                    url += city;
                     url += "&state=";
-                    url += "ST";
+                    url += state;
                     url += "&zip=";
-                    url += "00000";
+                    url += zip;
                     url = Uri.EscapeUriString(url).Replace("#", "%23");
                     tracingService.Trace("Making Call to DWS Address Validation Function");
                     var response = httpClient.GetStringAsync(url).GetAwaiter().GetResult();
