@@ -11,13 +11,14 @@ namespace EVDAZO.CRM.Plugins.Tests
             Detail = "30000000-0000-0000-0000-000000000001";
 
         // The provider's detail and another provider's detail (processed or not) in one batch; an NPI for the provider.
-        private static Scenario Run(string npi, string otherDetailProcessed) => Scenario.Parse($@"<scenario>
+        private static Scenario Run(string npi, string otherDetailProcessed, string detailProcessed = "") => Scenario.Parse($@"<scenario>
   <record entity='ppms_leieexclusion'><string name='ppms_npi'>1111111111</string><option name='ppms_action'>767940000</option></record>
   <record entity='account' id='{Provider}'/>
   <record entity='account' id='10000000-0000-0000-0000-000000000002'/>
   <record entity='ppms_batch' id='{Batch}'/>
   <record entity='ppms_batchdetail' id='{Detail}'>
     <lookup name='ppms_batch' entity='ppms_batch'>{Batch}</lookup><lookup name='ppms_provider' entity='account'>{Provider}</lookup>
+    {detailProcessed}
   </record>
   <record entity='ppms_batchdetail'>
     <lookup name='ppms_batch' entity='ppms_batch'>{Batch}</lookup><lookup name='ppms_provider' entity='account'>10000000-0000-0000-0000-000000000002</lookup>
@@ -38,6 +39,15 @@ namespace EVDAZO.CRM.Plugins.Tests
             Assert.Equal(Detail, result.GetAttributeValue<EntityReference>("ppms_batchdetail").Id.ToString());
             Assert.True(Records.Get(s, "ppms_batchdetail", Detail).Contains("ppms_processdateleie"));
             Assert.Equal("0/1", Records.State(s, "ppms_batch", Batch));
+        }
+
+        [Fact]
+        public void ExcludedNpiDeactivatesTheProviderWithoutAnOpenDetail()
+        {
+            Scenario s = Run("1111111111", "", "<datetime name='ppms_processdateleie'>2024-01-02T00:00:00Z</datetime>");
+
+            Assert.Equal("1/767940002", Records.State(s, "account", Provider));
+            Assert.Empty(Records.All(s, "ppms_batchdetailresult"));
         }
 
         [Fact]

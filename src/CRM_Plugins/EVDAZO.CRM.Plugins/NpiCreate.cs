@@ -19,7 +19,8 @@ namespace EVDAZO.CRM.Plugins
         #region Fields
 
         private const string PluginName = "NpiCreate";
-        private IOrganizationService _service;
+        [ThreadStatic]
+        private static IOrganizationService _service;
 
         #endregion
 
@@ -62,13 +63,13 @@ namespace EVDAZO.CRM.Plugins
 
                     if (exclusions != null && exclusions.Entities.Count > 0)
                     {
+                        tracingService.Trace("Execute deactivate request");
+                        // Deactivate Provider
+                        SetStateRequest deactivateRequest = PpmsHelper.GetDeactivateRequest(providerRef, 767940002);
+                        _service.Execute(deactivateRequest);
+
                         if (currentDetail != null)
                         {
-                            tracingService.Trace("Execute deactivate request");
-                            // Deactivate Provider
-                            SetStateRequest deactivateRequest = PpmsHelper.GetDeactivateRequest(providerRef, 767940002);
-                            _service.Execute(deactivateRequest);
-        
                             tracingService.Trace("Create batch detail result");
                             // Create batch detail result
                             this.CreateBatchDetailResult(currentDetail.Id);
