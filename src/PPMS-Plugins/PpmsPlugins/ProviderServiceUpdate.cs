@@ -19,7 +19,8 @@ namespace EVDAZO.CRM.Plugins
     {
         #region Class Level Members
 
-        ITracingService tracingService;
+        [ThreadStatic]
+        static ITracingService tracingService;
         private const string PluginName = "ProviderServiceUpdate";
         private const string MessageCreate = "CREATE";
         private const string MessageUpdate = "UPDATE";
@@ -168,6 +169,11 @@ namespace EVDAZO.CRM.Plugins
 
             tracingService.Trace("Create: Get provider");
             Entity providerEntity = GetProvider(service, entity, targetProperty);
+            if (providerEntity == null)
+            {
+                tracingService.Trace("Create: provider not found");
+                return;
+            }
 
             tracingService.Trace("Create: Get status");
             bool? providerStatus = providerEntity.GetAttributeValue<bool?>(targetProperty);
@@ -192,6 +198,11 @@ namespace EVDAZO.CRM.Plugins
         {
             var providerId = entity.GetAttributeValue<EntityReference>("ppms_providerid");
             var networkId = entity.GetAttributeValue<EntityReference>("ppms_network");
+            if (providerId == null || networkId == null)
+            {
+                tracingService.Trace("Provider or network reference not found");
+                return;
+            }
             EntityCollection activeServices = GetActiveServicesByProvider(service, providerId.Id, networkId.Id);
             bool isActive = activeServices != null && activeServices.Entities != null && activeServices.Entities.Any();
             SetProviderProperty(service, entity, isActive);
