@@ -8,7 +8,8 @@ namespace EVDAZO.CRM.Plugins
 {
     public class ProviderServiceFieldMapping : IPlugin
     {
-        private ITracingService tracingService;
+        [ThreadStatic]
+        private static ITracingService tracingService;
         private const string PluginName = "ProviderServiceFieldMapping";
         private const string MessageCreate = "CREATE";
         private const string MessageUpdate = "UPDATE";
@@ -151,9 +152,11 @@ namespace EVDAZO.CRM.Plugins
                                     var provService = ctx.ppms_providerserviceSet.FirstOrDefault(i =>
                                         i.Id == serviceAvailability.ppms_ProviderServiceId.Id);
                                     if (provService != null)
+                                    {
                                         tracingService.Trace(
                                             "Update of Service Availability: Map Service Availability to Provider Service Fields");
-                                    MapServiceAvaialbilityToProviderServiceFields(service, provService);
+                                        MapServiceAvaialbilityToProviderServiceFields(service, provService);
+                                    }
                                 }
 
                                 break;
