@@ -17,9 +17,11 @@ namespace EVDAZO.CRM.Plugins.Provider
         private const string PluginName = "ProviderServiceCreate";
         private const string ProcessDateAttribute = "ppms_validationcompletedate";
 
-        private IOrganizationService _service;
+        [ThreadStatic]
+        private static IOrganizationService _service;
 
-        private ITracingService _tracingService;
+        [ThreadStatic]
+        private static ITracingService _tracingService;
        
         public void Execute(IServiceProvider serviceProvider)
         {
