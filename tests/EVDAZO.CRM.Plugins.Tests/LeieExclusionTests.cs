@@ -9,9 +9,9 @@ namespace EVDAZO.CRM.Plugins.Tests
     {
         private const string Jane = "10000000-0000-0000-0000-000000000001", Clinic = "10000000-0000-0000-0000-000000000002";
 
-        private static Scenario Run(string exclusion, string providerState = "0", string identifierState = "0") => Scenario.Parse($@"<scenario>
+        private static Scenario Run(string exclusion, string providerState = "0", string identifierState = "0", string name = "Jane A Roe") => Scenario.Parse($@"<scenario>
   <record entity='account' id='{Jane}'>
-    <string name='name'>Jane A Roe</string><string name='address1_composite'>100 Main St
+    <string name='name'>{name}</string><string name='address1_composite'>100 Main St
 Anytown, ST 00000
 US</string>
     <option name='statecode'>{providerState}</option>
@@ -70,6 +70,16 @@ US</string>
             Assert.Equal("1/767940002", Records.State(s, "account", Jane));
             Assert.Equal("0/1", Records.State(s, "account", Clinic));
             Assert.False(Records.Get(s, "account", Clinic).Contains("ppms_externalleie"));
+        }
+
+        [Fact]
+        public void ExclusionWithoutMiddleNameMatchesAProviderNamedLastNameFirst()
+        {
+            Scenario s = Run(@"<string name='ppms_firstname'>Jane</string><string name='ppms_lastname'>Roe</string>
+                <string name='ppms_address'>100 Main St</string><string name='ppms_city'>Anytown</string><string name='ppms_state'>ST</string><string name='ppms_zip'>00000</string>
+                <option name='ppms_action'>767940000</option>", name: "Roe Jane");
+
+            Assert.Equal("1/767940002", Records.State(s, "account", Jane));
         }
     }
 }

@@ -52,6 +52,7 @@ namespace EVDAZO.CRM.Plugins
                 try
                 {
                     OptionSetValue action = entity.GetAttributeValue<OptionSetValue>("ppms_action");
+                    if (action == null) return;
                     string npi = entity.GetAttributeValue<string>("ppms_npi");
                     if (string.IsNullOrEmpty(npi))
                     {
@@ -194,7 +195,7 @@ namespace EVDAZO.CRM.Plugins
                 leie.GetAttributeValue<string>("ppms_lastname"));
 
             FilterExpression providerNameFilter = new FilterExpression(LogicalOperator.Or);
-            providerNameFilter.AddCondition("name", ConditionOperator.Like, providerName1.Trim());
+            providerNameFilter.AddCondition("name", ConditionOperator.Like, providerName1.Replace(" %", "%").Trim());
             providerNameFilter.AddCondition("name", ConditionOperator.Like, providerName2.Trim().Replace("  ", " "));
 
             providerQuery.Criteria.AddFilter(providerNameFilter);
