@@ -15,8 +15,10 @@ namespace EVDAZO.CRM.Plugins
         private const string ProcessDateAttribute = "ppms_processdateleie";
 
         private const string PluginName = "ProviderIdentifierCreate";
-        private IOrganizationService _service = null;
-        private Microsoft.Xrm.Sdk.ITracingService _tracingService = null;
+        [ThreadStatic]
+        private static IOrganizationService _service = null;
+        [ThreadStatic]
+        private static Microsoft.Xrm.Sdk.ITracingService _tracingService = null;
         /// <summary>
         /// Executes the plug-in.
         /// </summary>
@@ -58,7 +60,7 @@ namespace EVDAZO.CRM.Plugins
                 {
                     OptionSetValue providerIdType = entity.GetAttributeValue<OptionSetValue>("ppms_provideridentifiertype");
                      
-                    switch (providerIdType.Value)
+                    switch (providerIdType != null ? providerIdType.Value : 0)
                     {
                         case 767940000: // Npi
                             ValidateNpi(entity);
@@ -132,7 +134,7 @@ namespace EVDAZO.CRM.Plugins
             // Check LEIE exclusion status
             EntityCollection exclusions = GetMatchingExclusions(npi);
 
-            if (exclusions != null && exclusions.Entities.Count > 0 && currentBatchDetailRecord != null)
+            if (exclusions != null && exclusions.Entities.Count > 0)
             {
                 _tracingService.Trace("Execute deactivate request");
 
@@ -141,7 +143,8 @@ namespace EVDAZO.CRM.Plugins
 
                 // Create Batch Results
                 _tracingService.Trace("Create batch detail result");
-                CreateBatchDetailLeieResult(currentBatchDetailRecord.Id);
+                if (currentBatchDetailRecord != null)
+                    CreateBatchDetailLeieResult(currentBatchDetailRecord.Id);
             }
 
             _tracingService.Trace("Check NPI Status: Npi{0} , NpiType{1}", npi, npiTypeValue);

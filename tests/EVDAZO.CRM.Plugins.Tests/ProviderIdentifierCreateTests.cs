@@ -13,14 +13,14 @@ namespace EVDAZO.CRM.Plugins.Tests
     {
         private const string Provider = "10000000-0000-0000-0000-000000000001", OpenDetail = "30000000-0000-0000-0000-000000000002";
 
-        private static Scenario Run(string type, string identifier)
+        private static Scenario Run(string type, string identifier, bool openDetail = true)
         {
             TestSettings.UseAppConfigSettings();
             return Scenario.Parse($@"<scenario>
   <record entity='account' id='{Provider}'><string name='name'>Jane Roe</string></record>
   <record entity='ppms_batchdetail'><lookup name='ppms_provider' entity='account'>{Provider}</lookup>
     <datetime name='ppms_processdateleie'>2024-01-02T00:00:00Z</datetime></record>
-  <record entity='ppms_batchdetail' id='{OpenDetail}'><lookup name='ppms_provider' entity='account'>{Provider}</lookup></record>
+  {(openDetail ? $"<record entity='ppms_batchdetail' id='{OpenDetail}'><lookup name='ppms_provider' entity='account'>{Provider}</lookup></record>" : "")}
   <record entity='ppms_leieexclusion'><string name='ppms_npi'>1111111112</string><option name='ppms_action'>767940000</option></record>
   <record entity='ppms_leieexclusion'><string name='ppms_npi'>3333333336</string><option name='ppms_action'>767940000</option>
     <option name='statecode'>1</option></record>
@@ -56,6 +56,12 @@ namespace EVDAZO.CRM.Plugins.Tests
         public void NpiIsCheckedAgainstLeieAndFabric(string npi, int state, int status, string result)
         {
             AssertOutcome(Run("767940000", npi), state, status, result, "NPPESNPI");
+        }
+
+        [Fact]
+        public void LeieListedNpiDeactivatesWithoutAnOpenBatchDetail()
+        {
+            AssertOutcome(Run("767940000", "1111111112", false), 1, 767940002, null, "NPPESNPI");
         }
 
         [Theory]
