@@ -19,6 +19,9 @@ namespace EVDAZO.CRM.Plugins.Tests
   <record entity='ppms_provideridentifier' id='50000000-0000-0000-0000-000000000002'>
     <string name='ppms_provideridentifier'>LEG-300</string><option name='ppms_provideridentifiertype'>767940000</option>
   </record>
+  <record entity='ppms_provideridentifier' id='50000000-0000-0000-0000-000000000003'>
+    <string name='ppms_provideridentifier'>LEG-100</string><option name='ppms_provideridentifiertype'>767940001</option>
+  </record>
   <step plugin='EVDAZO.CRM.Plugins.ProviderDuplicateDetection' message='Create' entity='ppms_provideridentifier' stage='pre'/>
   <step plugin='EVDAZO.CRM.Plugins.ProviderDuplicateDetection' message='Update' entity='ppms_provideridentifier' stage='pre'/>
   <step plugin='EVDAZO.CRM.Plugins.ProviderDuplicateDetection' message='Create' entity='account' stage='pre'/>
@@ -52,6 +55,24 @@ namespace EVDAZO.CRM.Plugins.Tests
 
             Assert.Empty(s.Errors);
             Assert.True(Saved(s, entity));
+        }
+
+        [Fact]
+        public void ProviderWithoutIdentifierTypeIsSaved()
+        {
+            Scenario s = Run($"<create entity='account' id='{New}'><string name='name'>Jane Roe</string></create>");
+
+            Assert.Empty(s.Errors);
+            Assert.True(Saved(s, "account"));
+        }
+
+        [Fact]
+        public void UpdateToLegacyTypeChecksTheStoredIdentifier()
+        {
+            Scenario s = Run(@"<update entity='ppms_provideridentifier' id='50000000-0000-0000-0000-000000000003'>
+    <option name='ppms_provideridentifiertype'>767940000</option></update>");
+
+            Assert.StartsWith("A Duplicate Provider Identifier already exists in PPMS.", Assert.Single(s.Errors));
         }
 
         [Fact]

@@ -10,7 +10,8 @@ namespace EVDAZO.CRM.Plugins
 {
     public class ProviderDuplicateDetection : IPlugin
     {
-        private ITracingService tracingService;
+        [ThreadStatic]
+        private static ITracingService tracingService;
         private const string PluginName = "ProviderDuplicateDetection";
 
         private const string MessageCreate = "CREATE";
@@ -57,7 +58,8 @@ namespace EVDAZO.CRM.Plugins
                                 case MessageUpdate:
                                     tracingService.Trace("Update of Provider Identifier: Check for Duplicates");
                                     Entity preEntity = context.PreEntityImages["PreImage"];
-                                    ProvIdentifierCheckForDuplicates(service, preEntity, ppms_providerIdentifier);
+                                    foreach (var attribute in entity.Attributes) preEntity[attribute.Key] = attribute.Value;
+                                    ProvIdentifierCheckForDuplicates(service, preEntity, preEntity.GetAttributeValue<string>(ppms_provideridentifier.Fields.ppms_ProviderIdentifier));
                                     break;
                             }
                             break;
@@ -76,7 +78,8 @@ namespace EVDAZO.CRM.Plugins
                                 case MessageUpdate:
                                     tracingService.Trace("Update of Provider: Check for Duplicates");
                                     Entity preEntity = context.PreEntityImages["PreImage"];
-                                    ProviderCheckDuplicates(service, preEntity, thisProvidersProviderIdentifer);
+                                    foreach (var attribute in entity.Attributes) preEntity[attribute.Key] = attribute.Value;
+                                    ProviderCheckDuplicates(service, preEntity, preEntity.GetAttributeValue<string>(ppms_provideridentifier.Fields.ppms_ProviderIdentifier));
                                     break;
                             }
                             break;
@@ -111,7 +114,7 @@ namespace EVDAZO.CRM.Plugins
                 OptionSetValue thisProviderIdentifierType = entity.GetAttributeValue<OptionSetValue>(ppms_provideridentifier.Fields.ppms_IdentifierType);
 
                 //This block should not execute for anything other than Legacy Provider Identifier
-                if (thisProviderIdentifierType.Value != 767940000)
+                if (thisProviderIdentifierType == null || thisProviderIdentifierType.Value != 767940000)
                 {
                     return;
                 }
@@ -147,7 +150,7 @@ namespace EVDAZO.CRM.Plugins
                 tracingService.Trace("This Provider's Provider Identifier: " + thisProvidersProviderIdentifer);
 
                 //This block should not execute for anything other than Legacy Provider Identifier
-                if (thisProviderIdentifierType.Value != 767940000)
+                if (thisProviderIdentifierType == null || thisProviderIdentifierType.Value != 767940000)
                 {
                     return;
                 }
