@@ -12,7 +12,8 @@ namespace EVDAZO.CRM.Plugins
 {
     public class AgreementDuplicateDetection : IPlugin
     {
-        private ITracingService tracingService;
+        [ThreadStatic]
+        private static ITracingService tracingService;
         private const string PluginName = "AgreementDuplicateDetection";
         private const string MessageCreate = "CREATE";
         private const string MessageUpdate = "UPDATE";
