@@ -569,7 +569,7 @@ var value = (ppms_medicaleducation_StatusCode)EntityOptionSetEnum.GetEnum(this, 
 				var value = p.GetValue(anonymousType, null);
 				var name = p.Name.ToLower();
 
-				if (name.EndsWith("enum") && value.GetType().BaseType == typeof(Enum)) {
+				if (name.EndsWith("enum") && value != null && value.GetType().BaseType == typeof(Enum)) {
 					value = new OptionSetValue((int)value);
 					name = name.Remove(name.Length - "enum".Length);
 				}

@@ -1041,7 +1041,7 @@ namespace EVDAZO.Context
                 var value = p.GetValue(anonymousType, null);
                 var name = p.Name.ToLower();
             
-                if (name.EndsWith("enum") && value.GetType().BaseType == typeof(global::System.Enum))
+                if (name.EndsWith("enum") && value != null && value.GetType().BaseType == typeof(global::System.Enum))
                 {
                     value = new global::Microsoft.Xrm.Sdk.OptionSetValue((int) value);
                     name = name.Remove(name.Length - "enum".Length);

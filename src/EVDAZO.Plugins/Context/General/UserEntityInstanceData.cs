@@ -90,7 +90,7 @@ namespace EVDAZO.Context
                 var value = p.GetValue(anonymousType, null);
                 var name = p.Name.ToLower();
             
-                if (name.EndsWith("enum") && value.GetType().BaseType == typeof(System.Enum))
+                if (name.EndsWith("enum") && value != null && value.GetType().BaseType == typeof(System.Enum))
                 {
                     value = new OptionSetValue((int) value);
                     name = name.Remove(name.Length - "enum".Length);
