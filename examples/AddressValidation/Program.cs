@@ -1,4 +1,4 @@
-// Address validation example (job 14): starts the address stand-ins (stubs/AddressServices) on 127.0.0.1, calls
+// Address validation example: starts the address stand-ins (stubs/AddressServices) on 127.0.0.1, calls
 // AddressValidationHelper's four methods for the address given on the command line and prints what each returns
 // and its trace lines. App.config points the helper's settings at the stand-ins.
 using System;

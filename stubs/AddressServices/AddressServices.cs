@@ -1,4 +1,4 @@
-// Stand-in for the outside services that AddressValidationHelper calls (job 14), on 127.0.0.1 over plain http:
+// Stand-in for the outside services that AddressValidationHelper calls, on 127.0.0.1 over plain http:
 //   5301  the address validation service: POST /address-validation/address/v1/validate (RootObjectRequest JSON)
 //   5302  the DWS ValidateAddress function: GET /ase/v1.0/ValidateAddress?streetAddress='..'&city=..&state=..&zip=..
 //   5303  the token service (sign-in): POST /{tenant}/oauth2/token (client credentials form) gives a token

@@ -1,4 +1,4 @@
-// Stand-in for the FABRIC provider identifier (NPI status) service that FabricHelper.GetNpiStatus calls (job 12),
+// Stand-in for the FABRIC provider identifier (NPI status) service that FabricHelper.GetNpiStatus calls,
 // on http://127.0.0.1:5312/. It answers GET ...?npi=..&npiType=.. from its own list of active NPIs (NPI, type, name):
 // a JSON array holding the NPI's record ({"npi","npiType","name"}) when the NPI is active with that type, empty when not.
 using System;

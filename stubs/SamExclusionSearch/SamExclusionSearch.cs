@@ -1,5 +1,5 @@
-// Stand-in for the SAM.gov Exclusion Search web service (SOAP 1.1) that ProviderIdentifierCreate calls for a TIN
-// (job 12), on http://127.0.0.1:5311/. It answers doSsnSearch (namespace http://www.sam.gov, document/literal,
+// Stand-in for the SAM.gov Exclusion Search web service (SOAP 1.1) that ProviderIdentifierCreate calls for a TIN,
+// on http://127.0.0.1:5311/. It answers doSsnSearch (namespace http://www.sam.gov, document/literal,
 // wrapped) from its own list of exclusions (TIN, name, exclusion type): transactionInformation successful, and an
 // excludedEntity (exclusionType) for each exclusion whose TIN is the request's ssnOrTin; none when the TIN is clean.
 using System;

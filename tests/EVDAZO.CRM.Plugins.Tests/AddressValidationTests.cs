@@ -6,7 +6,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 14: the helper's calls, answered by the address stand-ins that App.config points the settings at.
+    // AddressValidationHelper's calls, answered by the address stand-ins that App.config points the settings at.
     public class AddressValidationTests
     {
         sealed class NoTrace : ITracingService

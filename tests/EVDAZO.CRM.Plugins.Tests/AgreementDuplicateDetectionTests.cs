@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 3: AgreementDuplicateDetection, pre-operation on Create/Update of ppms_provideragreement.
+    // AgreementDuplicateDetection, pre-operation on Create/Update of ppms_provideragreement.
     public class AgreementDuplicateDetectionTests
     {
         private const string Duplicate = "A Duplicate Provider Agreement of same type, Provider & Status already exists in PPMS.";

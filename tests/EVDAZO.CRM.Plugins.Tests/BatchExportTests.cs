@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 10: BatchExport, pre-operation on Update of ppms_batch.
+    // BatchExport, pre-operation on Update of ppms_batch.
     public class BatchExportTests
     {
         private const string Batch = "20000000-0000-0000-0000-000000000001";

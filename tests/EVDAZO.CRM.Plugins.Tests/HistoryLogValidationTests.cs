@@ -3,7 +3,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 4: HistoryLogValidationCreate, post-operation on Create of ppms_historylog.
+    // HistoryLogValidationCreate, post-operation on Create of ppms_historylog.
     public class HistoryLogValidationTests
     {
         private const string Provider = "10000000-0000-0000-0000-000000000001", Batch = "20000000-0000-0000-0000-000000000001";

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 1: LeieExclusionCreate, post-operation on Create of ppms_leieexclusion.
+    // LeieExclusionCreate, post-operation on Create of ppms_leieexclusion.
     public class LeieExclusionTests
     {
         private const string Jane = "10000000-0000-0000-0000-000000000001", Clinic = "10000000-0000-0000-0000-000000000002";

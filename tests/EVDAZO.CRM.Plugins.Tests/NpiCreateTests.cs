@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 11: NpiCreate, post-operation on Create of ppms_npi.
+    // NpiCreate, post-operation on Create of ppms_npi.
     public class NpiCreateTests
     {
         private const string Provider = "10000000-0000-0000-0000-000000000001", Batch = "20000000-0000-0000-0000-000000000001",

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 6: ProviderChangeNpi, post-operation on Create and Update of account.
+    // ProviderChangeNpi, post-operation on Create and Update of account.
     public class ProviderChangeNpiTests
     {
         private const string Provider = "10000000-0000-0000-0000-000000000001";

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 2: ProviderDuplicateDetection, pre-operation on Create/Update of ppms_provideridentifier and account.
+    // ProviderDuplicateDetection, pre-operation on Create/Update of ppms_provideridentifier and account.
     public class ProviderDuplicateDetectionTests
     {
         private const string New = "00000000-0000-0000-0000-000000000099";

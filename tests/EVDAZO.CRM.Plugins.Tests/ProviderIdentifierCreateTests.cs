@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 12: ProviderIdentifierCreate, post-operation on Create of ppms_provideridentifier, with the SAM exclusion
+    // ProviderIdentifierCreate, post-operation on Create of ppms_provideridentifier, with the SAM exclusion
     // search and FABRIC NPI status stand-ins that the scenario's data starts and App.config points the settings at.
     public class ProviderIdentifierCreateTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 13: ProviderServiceCreate, post-operation on Create of ppms_providerservice.
+    // ProviderServiceCreate, post-operation on Create of ppms_providerservice.
     public class ProviderServiceCreateTests
     {
         private const string Service = "b0000000-0000-0000-0000-000000000001";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 7: ProviderServiceFieldMapping, post-operation on Create/Update of ppms_providerservice and on Update of
+    // ProviderServiceFieldMapping, post-operation on Create/Update of ppms_providerservice and on Update of
     // ppms_taxonomy, ppms_caresite, account and ppms_serviceavailability.
     public class ProviderServiceFieldMappingTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Job 5: ProviderServiceUpdate, post-operation on Create/Update of ppms_providerservice.
+    // ProviderServiceUpdate, post-operation on Create/Update of ppms_providerservice.
     public class ProviderServiceUpdateTests
     {
         private const string Provider = "10000000-0000-0000-0000-000000000001";

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace EVDAZO.CRM.Plugins.Tests
 {
-    // Jobs 8 and 9: ProviderChangeStatus and ProviderUpdate, post-operation on Update of account.
+    // ProviderChangeStatus and ProviderUpdate, post-operation on Update of account.
     public class ProviderStateCascadeTests
     {
         private const string Provider = "10000000-0000-0000-0000-000000000001", Other = "10000000-0000-0000-0000-000000000002";
