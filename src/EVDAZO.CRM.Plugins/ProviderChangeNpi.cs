@@ -78,7 +78,7 @@ namespace EVDAZO.CRM.Plugins
                         tracingService.Trace("Deactivate provider...");
                         // Deactivate Provider (account) record
                         SetStateRequest setStateRequest =
-                            PpmsHelper.GetDeactivateRequest(entity, 767940002) as SetStateRequest;
+                            PpmsHelper.GetDeactivateRequest(entity, 767940002);
                         service.Execute(setStateRequest);
                     }
 

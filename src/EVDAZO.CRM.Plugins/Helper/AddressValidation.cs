@@ -272,7 +272,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                     if (record.value.Count > 0)
                     {
                         tracingService.Trace("Sucessful Response from Address Validation API");
-                        addr = (AddressData)record.value[0];
+                        addr = record.value[0];
                         _tracingService.Trace("Confidence Score:" + addr.ConfidenceScore);
                     }
                     else
@@ -322,7 +322,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                     if (record.value.Count > 0)
                     {
                         tracingService.Trace("Sucessful Response from Address Validation API");
-                        addr = (AddressData)record.value[0];
+                        addr = record.value[0];
                     }
                     
                 }
@@ -499,8 +499,7 @@ namespace EVDAZO.CRM.Plugins.Helper
 
                     var tokenResponse = httpClient.PostAsync($"{Settings.Default.TokenServiceUrl}/{tenantId}/oauth2/token", keyVaultUriencoded).GetAwaiter().GetResult();
                     var tokenInfo = tokenResponse.Content.ReadAsStringAsync();
-                    TokenResponse tResponse = Deserialize<TokenResponse>(tokenInfo.Result);
-                    return tResponse;
+                    return Deserialize<TokenResponse>(tokenInfo.Result);
                 }
             }
             catch (WebException)
