@@ -209,7 +209,7 @@ namespace EVDAZO.CRM.Plugins.Helper
                 tracingService.Trace("Beginning Address Validation");
                 tracingService.Trace("Address Attribues for Request:" + streetAddress + ", " + city + ", " + state + ", " + zip);
                 RootObjectResponse addr = new RootObjectResponse();
-                using (var client = new MyClient())
+                using (var client = new ClientCertificateWebClient())
                 {
                     client.Headers[HttpRequestHeader.ContentType] = "application/json";
 
@@ -445,7 +445,7 @@ namespace EVDAZO.CRM.Plugins.Helper
             return certCollection[0];
         }
 
-        private class MyClient : WebClient
+        private class ClientCertificateWebClient : WebClient
         {
             protected override WebRequest GetWebRequest(Uri address)
             {
