@@ -427,6 +427,7 @@ namespace EVDAZO.CRM.Plugins
                 else
                 {
                     _tracingService.Trace("Unable to access Exclusion Search Service.");
+                    throw new InvalidPluginExecutionException("Unable to access Exclusion Search Service.");
                 }
 
                 return false;
@@ -434,9 +435,8 @@ namespace EVDAZO.CRM.Plugins
             catch (Exception ex)
             {
                 _tracingService.Trace(string.Format("ERROR: {0}", ex.Message));                
+                throw;
             }
-
-            return false;
         }
     }
 }

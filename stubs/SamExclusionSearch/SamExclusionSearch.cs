@@ -2,6 +2,7 @@
 // on http://127.0.0.1:5311/. It answers doSsnSearch (namespace http://www.sam.gov, document/literal,
 // wrapped) from its own list of exclusions (TIN, name, exclusion type): transactionInformation successful, and an
 // excludedEntity (exclusionType) for each exclusion whose TIN is the request's ssnOrTin; none when the TIN is clean.
+// A ssnOrTin that is not nine digits can't be searched: transactionInformation unsuccessful.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,7 +38,7 @@ namespace Stubs
                 string tin = ((string)criteria.Element("ssnOrTin") ?? "").Trim();
                 answer = new XElement(Sam + "doSsnSearchResponse", new XAttribute(XNamespace.Xmlns + "ns2", Sam),
                     new XElement("return",
-                        new XElement("transactionInformation", new XElement("successful", "true")),
+                        new XElement("transactionInformation", new XElement("successful", tin.Length == 9 && tin.All(char.IsDigit))),
                         exclusions.Where(x => x[0] == tin).Select(x => new XElement("excludedEntity", new XElement("exclusionType", x[2])))));
             }
             catch (Exception e)

@@ -72,6 +72,18 @@ namespace EVDAZO.CRM.Plugins.Tests
             AssertOutcome(Run("767940001", tin), state, status, result, "SAM");
         }
 
+        // SAM answers an unsuccessful transaction for a TIN it can't search: no exclusion was found, so the create
+        // fails and is undone, and the provider stays active.
+        [Fact]
+        public void TinThatSamCannotSearchFailsTheCreate()
+        {
+            Scenario s = Run("767940001", "12345");
+
+            Assert.Equal("Unable to access Exclusion Search Service.", Assert.Single(s.Errors));
+            s.Errors.Clear();
+            AssertOutcome(s, 0, 1, null, null);
+        }
+
         [Fact]
         public void OtherIdentifierTypeIsLeftAlone()
         {
